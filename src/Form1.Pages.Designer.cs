@@ -970,5 +970,368 @@ namespace WindowsFormsApp1
             this.button7.Name = "button7";
             this.button7.Visible = false;
         }
+
+        /// <summary>
+        /// Steps 1, 2, 4, 5 and 6: the introduction and the inputs of the calculation.
+        /// </summary>
+        private void InitializeComponentPart8()
+        {
+            this.tabPage1.Controls.Add(this.textBox486);
+            this.tabPage4.Controls.Add(this.textBox487);
+            this.tabPage4.Controls.Add(this.textBox488);
+            this.tabPage7.Controls.Add(this.textBox489);
+            this.tabPage7.Controls.Add(this.comboBox15);
+            this.tabPage9.Controls.Add(this.textBox490);
+            this.tabPage9.Controls.Add(this.textBox491);
+            this.tabPage9.Controls.Add(this.textBox492);
+            this.tabPage9.Controls.Add(this.textBox493);
+            this.tabPage11.Controls.Add(this.textBox494);
+            this.tabPage11.Controls.Add(this.textBox495);
+            this.tabPage11.Controls.Add(this.textBox496);
+            this.tabPage11.Controls.Add(this.textBox497);
+            this.tabPage11.Controls.Add(this.textBox498);
+            this.tabPage11.Controls.Add(this.textBox499);
+            this.tabPage11.Controls.Add(this.textBox500);
+            this.tabPage11.Controls.Add(this.textBox501);
+            this.tabPage11.Controls.Add(this.textBox502);
+            this.tabPage11.Controls.Add(this.textBox503);
+            this.tabPage11.Controls.Add(this.textBox504);
+            this.tabPage11.Controls.Add(this.textBox505);
+            this.tabPage11.Controls.Add(this.textBox506);
+            this.tabPage11.Controls.Add(this.textBox507);
+            this.tabPage11.Controls.Add(this.textBox508);
+            this.tabPage11.Controls.Add(this.textBox509);
+            this.tabPage11.Controls.Add(this.textBox510);
+            this.tabPage11.Controls.Add(this.textBox511);
+            // 
+            // textBox486
+            // 
+            this.textBox486.BackColor = System.Drawing.Color.White;
+            this.textBox486.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox486.Location = new System.Drawing.Point(126, 160);
+            this.textBox486.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox486.Multiline = true;
+            this.textBox486.Name = "textBox486";
+            this.textBox486.ReadOnly = true;
+            this.textBox486.Size = new System.Drawing.Size(1900, 700);
+            this.textBox486.TabStop = false;
+            this.textBox486.Text = "This program computes the sound insulation DAtr that a façade needs under NBN S01-400-1, and the insulation that a choice of wall, windows and ventilation grilles gives.\r\n\r\nstep 2: the outdoor noise level LAref\r\nstep 3: the streets, the façade and the place of the measurement: the requirement DAtr\r\nstep 4: the form factor of the façade\r\nstep 5: the surface Stot of the façade and the volume V of the room\r\nstep 6: the sizes of the windows and ventilation grilles\r\nstep 7: the default solution of the standard\r\nstep 8: other solutions, by trial & error\r\nstep 9: the summary";
+            // 
+            // textBox487
+            // 
+            this.textBox487.AcceptsReturn = true;
+            this.textBox487.BackColor = System.Drawing.Color.LightGray;
+            this.textBox487.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox487.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox487.Enabled = false;
+            this.textBox487.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox487.Location = new System.Drawing.Point(106, 300);
+            this.textBox487.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox487.Multiline = true;
+            this.textBox487.Name = "textBox487";
+            this.textBox487.Size = new System.Drawing.Size(494, 40);
+            this.textBox487.TabStop = false;
+            this.textBox487.Text = "LAref [dB(A)] =";
+            this.textBox487.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox488
+            // 
+            this.textBox488.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox488.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox488.Location = new System.Drawing.Point(610, 300);
+            this.textBox488.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox488.Name = "textBox488";
+            this.textBox488.Size = new System.Drawing.Size(85, 40);
+            this.textBox488.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox489
+            // 
+            this.textBox489.AcceptsReturn = true;
+            this.textBox489.BackColor = System.Drawing.Color.LightGray;
+            this.textBox489.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox489.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox489.Enabled = false;
+            this.textBox489.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox489.Location = new System.Drawing.Point(106, 300);
+            this.textBox489.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox489.Multiline = true;
+            this.textBox489.Name = "textBox489";
+            this.textBox489.Size = new System.Drawing.Size(494, 40);
+            this.textBox489.TabStop = false;
+            this.textBox489.Text = "Vormfactor geval [/] =";
+            this.textBox489.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // comboBox15
+            // 
+            this.comboBox15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.comboBox15.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.comboBox15.FormattingEnabled = true;
+            this.comboBox15.Items.AddRange(new object[] {
+            "vlakke gevel",
+            "balkon met open borstwering",
+            "balkon met gesloten borstwering",
+            "loggia met gesloten borstwering",
+            "loggia, gesloten borstwering en absorberend plafond"});
+            this.comboBox15.Location = new System.Drawing.Point(610, 300);
+            this.comboBox15.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.comboBox15.Name = "comboBox15";
+            this.comboBox15.Size = new System.Drawing.Size(973, 37);
+            this.comboBox15.SelectedIndex = 0;
+            // 
+            // textBox490
+            // 
+            this.textBox490.AcceptsReturn = true;
+            this.textBox490.BackColor = System.Drawing.Color.LightGray;
+            this.textBox490.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox490.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox490.Enabled = false;
+            this.textBox490.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox490.Location = new System.Drawing.Point(106, 300);
+            this.textBox490.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox490.Multiline = true;
+            this.textBox490.Name = "textBox490";
+            this.textBox490.Size = new System.Drawing.Size(494, 40);
+            this.textBox490.TabStop = false;
+            this.textBox490.Text = "Oppervlakte gevelvlak Stot [m²] =";
+            this.textBox490.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox491
+            // 
+            this.textBox491.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox491.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox491.Location = new System.Drawing.Point(610, 300);
+            this.textBox491.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox491.Name = "textBox491";
+            this.textBox491.Size = new System.Drawing.Size(85, 40);
+            this.textBox491.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox492
+            // 
+            this.textBox492.AcceptsReturn = true;
+            this.textBox492.BackColor = System.Drawing.Color.LightGray;
+            this.textBox492.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox492.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox492.Enabled = false;
+            this.textBox492.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox492.Location = new System.Drawing.Point(106, 400);
+            this.textBox492.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox492.Multiline = true;
+            this.textBox492.Name = "textBox492";
+            this.textBox492.Size = new System.Drawing.Size(494, 40);
+            this.textBox492.TabStop = false;
+            this.textBox492.Text = "Volume te beschermen ruimte [m³] =";
+            this.textBox492.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox493
+            // 
+            this.textBox493.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox493.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox493.Location = new System.Drawing.Point(610, 400);
+            this.textBox493.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox493.Name = "textBox493";
+            this.textBox493.Size = new System.Drawing.Size(85, 40);
+            this.textBox493.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox494
+            // 
+            this.textBox494.AcceptsReturn = true;
+            this.textBox494.BackColor = System.Drawing.Color.LightGray;
+            this.textBox494.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox494.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox494.Enabled = false;
+            this.textBox494.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox494.Location = new System.Drawing.Point(106, 300);
+            this.textBox494.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox494.Multiline = true;
+            this.textBox494.Name = "textBox494";
+            this.textBox494.Size = new System.Drawing.Size(494, 40);
+            this.textBox494.TabStop = false;
+            this.textBox494.Text = "ramen 1 - 5: l [m] =";
+            this.textBox494.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox495
+            // 
+            this.textBox495.AcceptsReturn = true;
+            this.textBox495.BackColor = System.Drawing.Color.LightGray;
+            this.textBox495.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox495.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox495.Enabled = false;
+            this.textBox495.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox495.Location = new System.Drawing.Point(106, 360);
+            this.textBox495.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox495.Multiline = true;
+            this.textBox495.Name = "textBox495";
+            this.textBox495.Size = new System.Drawing.Size(494, 40);
+            this.textBox495.TabStop = false;
+            this.textBox495.Text = "ramen 1 - 5: h [m] =";
+            this.textBox495.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox496
+            // 
+            this.textBox496.AcceptsReturn = true;
+            this.textBox496.BackColor = System.Drawing.Color.LightGray;
+            this.textBox496.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.textBox496.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox496.Enabled = false;
+            this.textBox496.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox496.Location = new System.Drawing.Point(106, 460);
+            this.textBox496.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox496.Multiline = true;
+            this.textBox496.Name = "textBox496";
+            this.textBox496.Size = new System.Drawing.Size(494, 40);
+            this.textBox496.TabStop = false;
+            this.textBox496.Text = "ventilatieroosters 1 - 5: l [m] =";
+            this.textBox496.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox497
+            // 
+            this.textBox497.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox497.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox497.Location = new System.Drawing.Point(610, 300);
+            this.textBox497.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox497.Name = "textBox497";
+            this.textBox497.Size = new System.Drawing.Size(85, 40);
+            this.textBox497.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox498
+            // 
+            this.textBox498.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox498.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox498.Location = new System.Drawing.Point(740, 300);
+            this.textBox498.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox498.Name = "textBox498";
+            this.textBox498.Size = new System.Drawing.Size(85, 40);
+            this.textBox498.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox499
+            // 
+            this.textBox499.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox499.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox499.Location = new System.Drawing.Point(870, 300);
+            this.textBox499.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox499.Name = "textBox499";
+            this.textBox499.Size = new System.Drawing.Size(85, 40);
+            this.textBox499.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox500
+            // 
+            this.textBox500.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox500.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox500.Location = new System.Drawing.Point(1000, 300);
+            this.textBox500.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox500.Name = "textBox500";
+            this.textBox500.Size = new System.Drawing.Size(85, 40);
+            this.textBox500.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox501
+            // 
+            this.textBox501.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox501.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox501.Location = new System.Drawing.Point(1130, 300);
+            this.textBox501.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox501.Name = "textBox501";
+            this.textBox501.Size = new System.Drawing.Size(85, 40);
+            this.textBox501.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox502
+            // 
+            this.textBox502.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox502.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox502.Location = new System.Drawing.Point(610, 360);
+            this.textBox502.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox502.Name = "textBox502";
+            this.textBox502.Size = new System.Drawing.Size(85, 40);
+            this.textBox502.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox503
+            // 
+            this.textBox503.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox503.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox503.Location = new System.Drawing.Point(740, 360);
+            this.textBox503.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox503.Name = "textBox503";
+            this.textBox503.Size = new System.Drawing.Size(85, 40);
+            this.textBox503.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox504
+            // 
+            this.textBox504.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox504.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox504.Location = new System.Drawing.Point(870, 360);
+            this.textBox504.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox504.Name = "textBox504";
+            this.textBox504.Size = new System.Drawing.Size(85, 40);
+            this.textBox504.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox505
+            // 
+            this.textBox505.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox505.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox505.Location = new System.Drawing.Point(1000, 360);
+            this.textBox505.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox505.Name = "textBox505";
+            this.textBox505.Size = new System.Drawing.Size(85, 40);
+            this.textBox505.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox506
+            // 
+            this.textBox506.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox506.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox506.Location = new System.Drawing.Point(1130, 360);
+            this.textBox506.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox506.Name = "textBox506";
+            this.textBox506.Size = new System.Drawing.Size(85, 40);
+            this.textBox506.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox507
+            // 
+            this.textBox507.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox507.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox507.Location = new System.Drawing.Point(610, 460);
+            this.textBox507.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox507.Name = "textBox507";
+            this.textBox507.Size = new System.Drawing.Size(85, 40);
+            this.textBox507.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox508
+            // 
+            this.textBox508.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox508.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox508.Location = new System.Drawing.Point(740, 460);
+            this.textBox508.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox508.Name = "textBox508";
+            this.textBox508.Size = new System.Drawing.Size(85, 40);
+            this.textBox508.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox509
+            // 
+            this.textBox509.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox509.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox509.Location = new System.Drawing.Point(870, 460);
+            this.textBox509.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox509.Name = "textBox509";
+            this.textBox509.Size = new System.Drawing.Size(85, 40);
+            this.textBox509.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox510
+            // 
+            this.textBox510.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox510.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox510.Location = new System.Drawing.Point(1000, 460);
+            this.textBox510.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox510.Name = "textBox510";
+            this.textBox510.Size = new System.Drawing.Size(85, 40);
+            this.textBox510.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox511
+            // 
+            this.textBox511.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.textBox511.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox511.Location = new System.Drawing.Point(1130, 460);
+            this.textBox511.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox511.Name = "textBox511";
+            this.textBox511.Size = new System.Drawing.Size(85, 40);
+            this.textBox511.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+        }
     }
 }

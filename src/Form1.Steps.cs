@@ -23,7 +23,7 @@ namespace WindowsFormsApp1
         private void DrawPlan()
         {
             int side = comboBox9.SelectedIndex;
-            bool straight = comboBox7.Text == "0°";
+            bool straight = Alpha() == 0;
             Control[] straightStreets = { textBox289, textBox198, textBox290 };
             Control[,] steppedStreets = { { textBox161, textBox104 }, { textBox291, textBox292 }, { textBox64, textBox94 } };
             for (int i = 0; i < 3; i++)

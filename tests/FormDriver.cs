@@ -40,6 +40,31 @@ namespace WindowsFormsApp1.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Clicks a button that shows a message box; closes the box and returns its caption and text.
+        /// </summary>
+        public string ClickForMessage(string button)
+        {
+            string message = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms)
+                {
+                    if (box == Form) continue;
+                    var text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    message = box.Text + ": " + text.GetValue(box);
+                    timer.Stop();
+                    box.Close();
+                    return;
+                }
+            };
+            timer.Start();
+            Click(button);
+            timer.Dispose();
+            return message;
+        }
+
         public void Dispose()
         {
             Form.Close();
