@@ -980,6 +980,7 @@ namespace WindowsFormsApp1
             textBox220.Size = new System.Drawing.Size(85, 40);
             textBox220.TabIndex = 1011;
             textBox220.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            textBox220.TextChanged += new System.EventHandler(this.textBox81_TextChanged);
         }
     }
 }

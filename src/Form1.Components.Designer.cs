@@ -341,6 +341,22 @@ namespace WindowsFormsApp1
             this.textBox509 = new System.Windows.Forms.TextBox();
             this.textBox510 = new System.Windows.Forms.TextBox();
             this.textBox511 = new System.Windows.Forms.TextBox();
+            this.textBox512 = new System.Windows.Forms.TextBox();
+            this.textBox513 = new System.Windows.Forms.TextBox();
+            this.textBox514 = new System.Windows.Forms.TextBox();
+            this.textBox515 = new System.Windows.Forms.TextBox();
+            this.textBox516 = new System.Windows.Forms.TextBox();
+            this.textBox517 = new System.Windows.Forms.TextBox();
+            this.textBox518 = new System.Windows.Forms.TextBox();
+            this.textBox519 = new System.Windows.Forms.TextBox();
+            this.textBox520 = new System.Windows.Forms.TextBox();
+            this.textBox521 = new System.Windows.Forms.TextBox();
+            this.textBox522 = new System.Windows.Forms.TextBox();
+            this.textBox523 = new System.Windows.Forms.TextBox();
+            this.textBox524 = new System.Windows.Forms.TextBox();
+            this.textBox525 = new System.Windows.Forms.TextBox();
+            this.textBox526 = new System.Windows.Forms.TextBox();
+            this.textBox527 = new System.Windows.Forms.TextBox();
             this.button6 = new System.Windows.Forms.Button();
             this.button7 = new System.Windows.Forms.Button();
             this.button9 = new System.Windows.Forms.Button();
@@ -474,6 +490,7 @@ namespace WindowsFormsApp1
             this.InitializeComponentPart8();
             this.InitializeComponentPart9();
             this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
             this.InitializeComponentPart12();
         }
 
@@ -792,6 +809,22 @@ namespace WindowsFormsApp1
         private System.Windows.Forms.TextBox textBox509;
         private System.Windows.Forms.TextBox textBox510;
         private System.Windows.Forms.TextBox textBox511;
+        private System.Windows.Forms.TextBox textBox512;
+        private System.Windows.Forms.TextBox textBox513;
+        private System.Windows.Forms.TextBox textBox514;
+        private System.Windows.Forms.TextBox textBox515;
+        private System.Windows.Forms.TextBox textBox516;
+        private System.Windows.Forms.TextBox textBox517;
+        private System.Windows.Forms.TextBox textBox518;
+        private System.Windows.Forms.TextBox textBox519;
+        private System.Windows.Forms.TextBox textBox520;
+        private System.Windows.Forms.TextBox textBox521;
+        private System.Windows.Forms.TextBox textBox522;
+        private System.Windows.Forms.TextBox textBox523;
+        private System.Windows.Forms.TextBox textBox524;
+        private System.Windows.Forms.TextBox textBox525;
+        private System.Windows.Forms.TextBox textBox526;
+        private System.Windows.Forms.TextBox textBox527;
         private System.Windows.Forms.Button button6;
         private System.Windows.Forms.Button button7;
         private System.Windows.Forms.Button button9;

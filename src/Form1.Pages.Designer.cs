@@ -27,6 +27,7 @@ namespace WindowsFormsApp1
             this.geometrie.SelectedIndex = 0;
             this.geometrie.Size = new System.Drawing.Size(2856, 1602);
             this.geometrie.TabIndex = 0;
+            this.geometrie.SelectedIndexChanged += new System.EventHandler(this.geometrie_SelectedIndexChanged);
             // 
             // tabPage1
             // 
@@ -441,6 +442,7 @@ namespace WindowsFormsApp1
             this.textBox139.Name = "textBox139";
             this.textBox139.Size = new System.Drawing.Size(85, 40);
             this.textBox139.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.textBox139.TextChanged += new System.EventHandler(this.textBox81_TextChanged);
             // 
             // textBox167
             // 
@@ -484,6 +486,7 @@ namespace WindowsFormsApp1
             this.textBox171.Name = "textBox171";
             this.textBox171.Size = new System.Drawing.Size(85, 40);
             this.textBox171.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.textBox171.TextChanged += new System.EventHandler(this.textBox81_TextChanged);
             // 
             // textBox191
             // 
@@ -527,6 +530,7 @@ namespace WindowsFormsApp1
             this.textBox192.Name = "textBox192";
             this.textBox192.Size = new System.Drawing.Size(85, 40);
             this.textBox192.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.textBox192.TextChanged += new System.EventHandler(this.textBox81_TextChanged);
             // 
             // textBox128
             // 
@@ -537,6 +541,7 @@ namespace WindowsFormsApp1
             this.textBox128.Name = "textBox128";
             this.textBox128.Size = new System.Drawing.Size(85, 40);
             this.textBox128.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.textBox128.TextChanged += new System.EventHandler(this.textBox313_TextChanged);
             // 
             // textBox77
             // 
@@ -1063,6 +1068,7 @@ namespace WindowsFormsApp1
             // 
             // comboBox15
             // 
+            this.comboBox15.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox15.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.comboBox15.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.comboBox15.FormattingEnabled = true;
@@ -1332,6 +1338,274 @@ namespace WindowsFormsApp1
             this.textBox511.Name = "textBox511";
             this.textBox511.Size = new System.Drawing.Size(85, 40);
             this.textBox511.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+        }
+
+        /// <summary>
+        /// Step 9: the cells of the window table that Part3 does not hold.
+        /// </summary>
+        private void InitializeComponentPart11()
+        {
+            this.tabPage14.Controls.Add(this.textBox512);
+            this.tabPage14.Controls.Add(this.textBox513);
+            this.tabPage14.Controls.Add(this.textBox514);
+            this.tabPage14.Controls.Add(this.textBox515);
+            this.tabPage14.Controls.Add(this.textBox516);
+            this.tabPage14.Controls.Add(this.textBox517);
+            this.tabPage14.Controls.Add(this.textBox518);
+            this.tabPage14.Controls.Add(this.textBox519);
+            this.tabPage14.Controls.Add(this.textBox520);
+            this.tabPage14.Controls.Add(this.textBox521);
+            this.tabPage14.Controls.Add(this.textBox522);
+            this.tabPage14.Controls.Add(this.textBox523);
+            this.tabPage14.Controls.Add(this.textBox524);
+            this.tabPage14.Controls.Add(this.textBox525);
+            this.tabPage14.Controls.Add(this.textBox526);
+            this.tabPage14.Controls.Add(this.textBox527);
+            // 
+            // textBox512
+            // 
+            this.textBox512.AcceptsReturn = true;
+            this.textBox512.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox512.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox512.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox512.Enabled = false;
+            this.textBox512.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox512.Location = new System.Drawing.Point(1995, 371);
+            this.textBox512.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox512.Multiline = true;
+            this.textBox512.Name = "textBox512";
+            this.textBox512.Size = new System.Drawing.Size(88, 45);
+            this.textBox512.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox513
+            // 
+            this.textBox513.AcceptsReturn = true;
+            this.textBox513.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox513.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox513.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox513.Enabled = false;
+            this.textBox513.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox513.Location = new System.Drawing.Point(1796, 371);
+            this.textBox513.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox513.Multiline = true;
+            this.textBox513.Name = "textBox513";
+            this.textBox513.Size = new System.Drawing.Size(88, 45);
+            this.textBox513.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox514
+            // 
+            this.textBox514.AcceptsReturn = true;
+            this.textBox514.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox514.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox514.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox514.Enabled = false;
+            this.textBox514.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox514.Location = new System.Drawing.Point(1796, 428);
+            this.textBox514.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox514.Multiline = true;
+            this.textBox514.Name = "textBox514";
+            this.textBox514.Size = new System.Drawing.Size(88, 45);
+            this.textBox514.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox515
+            // 
+            this.textBox515.AcceptsReturn = true;
+            this.textBox515.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox515.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox515.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox515.Enabled = false;
+            this.textBox515.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox515.Location = new System.Drawing.Point(1796, 485);
+            this.textBox515.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox515.Multiline = true;
+            this.textBox515.Name = "textBox515";
+            this.textBox515.Size = new System.Drawing.Size(88, 45);
+            this.textBox515.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox516
+            // 
+            this.textBox516.AcceptsReturn = true;
+            this.textBox516.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox516.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox516.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox516.Enabled = false;
+            this.textBox516.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox516.Location = new System.Drawing.Point(1796, 542);
+            this.textBox516.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox516.Multiline = true;
+            this.textBox516.Name = "textBox516";
+            this.textBox516.Size = new System.Drawing.Size(88, 45);
+            this.textBox516.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox517
+            // 
+            this.textBox517.AcceptsReturn = true;
+            this.textBox517.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox517.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox517.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox517.Enabled = false;
+            this.textBox517.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox517.Location = new System.Drawing.Point(1796, 598);
+            this.textBox517.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox517.Multiline = true;
+            this.textBox517.Name = "textBox517";
+            this.textBox517.Size = new System.Drawing.Size(88, 45);
+            this.textBox517.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox518
+            // 
+            this.textBox518.AcceptsReturn = true;
+            this.textBox518.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox518.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox518.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox518.Enabled = false;
+            this.textBox518.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox518.Location = new System.Drawing.Point(1893, 371);
+            this.textBox518.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox518.Multiline = true;
+            this.textBox518.Name = "textBox518";
+            this.textBox518.Size = new System.Drawing.Size(88, 45);
+            this.textBox518.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox519
+            // 
+            this.textBox519.AcceptsReturn = true;
+            this.textBox519.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox519.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox519.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox519.Enabled = false;
+            this.textBox519.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox519.Location = new System.Drawing.Point(1893, 428);
+            this.textBox519.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox519.Multiline = true;
+            this.textBox519.Name = "textBox519";
+            this.textBox519.Size = new System.Drawing.Size(88, 45);
+            this.textBox519.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox520
+            // 
+            this.textBox520.AcceptsReturn = true;
+            this.textBox520.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox520.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox520.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox520.Enabled = false;
+            this.textBox520.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox520.Location = new System.Drawing.Point(1893, 485);
+            this.textBox520.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox520.Multiline = true;
+            this.textBox520.Name = "textBox520";
+            this.textBox520.Size = new System.Drawing.Size(88, 45);
+            this.textBox520.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox521
+            // 
+            this.textBox521.AcceptsReturn = true;
+            this.textBox521.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox521.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox521.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox521.Enabled = false;
+            this.textBox521.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox521.Location = new System.Drawing.Point(1893, 542);
+            this.textBox521.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox521.Multiline = true;
+            this.textBox521.Name = "textBox521";
+            this.textBox521.Size = new System.Drawing.Size(88, 45);
+            this.textBox521.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox522
+            // 
+            this.textBox522.AcceptsReturn = true;
+            this.textBox522.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox522.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox522.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox522.Enabled = false;
+            this.textBox522.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox522.Location = new System.Drawing.Point(1893, 598);
+            this.textBox522.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox522.Multiline = true;
+            this.textBox522.Name = "textBox522";
+            this.textBox522.Size = new System.Drawing.Size(88, 45);
+            this.textBox522.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // textBox523
+            // 
+            this.textBox523.AcceptsReturn = true;
+            this.textBox523.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox523.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox523.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox523.Enabled = false;
+            this.textBox523.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox523.Location = new System.Drawing.Point(1438, 371);
+            this.textBox523.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox523.Multiline = true;
+            this.textBox523.Name = "textBox523";
+            this.textBox523.Size = new System.Drawing.Size(112, 45);
+            this.textBox523.Text = "1";
+            this.textBox523.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox524
+            // 
+            this.textBox524.AcceptsReturn = true;
+            this.textBox524.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox524.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox524.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox524.Enabled = false;
+            this.textBox524.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox524.Location = new System.Drawing.Point(1438, 428);
+            this.textBox524.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox524.Multiline = true;
+            this.textBox524.Name = "textBox524";
+            this.textBox524.Size = new System.Drawing.Size(112, 45);
+            this.textBox524.Text = "2";
+            this.textBox524.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox525
+            // 
+            this.textBox525.AcceptsReturn = true;
+            this.textBox525.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox525.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox525.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox525.Enabled = false;
+            this.textBox525.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox525.Location = new System.Drawing.Point(1438, 485);
+            this.textBox525.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox525.Multiline = true;
+            this.textBox525.Name = "textBox525";
+            this.textBox525.Size = new System.Drawing.Size(112, 45);
+            this.textBox525.Text = "3";
+            this.textBox525.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox526
+            // 
+            this.textBox526.AcceptsReturn = true;
+            this.textBox526.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox526.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox526.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox526.Enabled = false;
+            this.textBox526.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox526.Location = new System.Drawing.Point(1438, 542);
+            this.textBox526.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox526.Multiline = true;
+            this.textBox526.Name = "textBox526";
+            this.textBox526.Size = new System.Drawing.Size(112, 45);
+            this.textBox526.Text = "4";
+            this.textBox526.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            // 
+            // textBox527
+            // 
+            this.textBox527.AcceptsReturn = true;
+            this.textBox527.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.textBox527.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBox527.Cursor = System.Windows.Forms.Cursors.Default;
+            this.textBox527.Enabled = false;
+            this.textBox527.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBox527.Location = new System.Drawing.Point(1438, 598);
+            this.textBox527.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.textBox527.Multiline = true;
+            this.textBox527.Name = "textBox527";
+            this.textBox527.Size = new System.Drawing.Size(112, 45);
+            this.textBox527.Text = "5";
+            this.textBox527.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
         }
     }
 }

@@ -14,6 +14,7 @@ namespace WindowsFormsApp1
         {
             geometrie.SelectedTab = tabPage1;
             DrawPlan();
+            pictureBox25.Visible = false;
         }
 
         /// <summary>
@@ -62,10 +63,10 @@ namespace WindowsFormsApp1
         private void button162_Click(object sender, EventArgs e) { geometrie.SelectedTab = tabPage10; }
         private void button173_Click(object sender, EventArgs e) { geometrie.SelectedTab = tabPage14; }
         private void button182_Click_1(object sender, EventArgs e) { geometrie.SelectedTab = tabPage11; }
-        private void button183_Click(object sender, EventArgs e) { geometrie.SelectedTab = tabPage14; }
-        private void button43_Click(object sender, EventArgs e) { geometrie.SelectedTab = tabPage14; }
-        private void button10_Click(object sender, EventArgs e) { geometrie.SelectedTab = tabPage10; }
-        private void button44_Click(object sender, EventArgs e) { geometrie.SelectedTab = tabPage10; }
+        private void button183_Click(object sender, EventArgs e) { TakeProposals(); geometrie.SelectedTab = tabPage14; }
+        private void button43_Click(object sender, EventArgs e) { TakeProposals(); geometrie.SelectedTab = tabPage14; }
+        private void button10_Click(object sender, EventArgs e) { TakeProposals(); geometrie.SelectedTab = tabPage10; }
+        private void button44_Click(object sender, EventArgs e) { TakeProposals(); geometrie.SelectedTab = tabPage10; }
 
         // step 9's arrow
         private void button9_Click(object sender, EventArgs e) { geometrie.SelectedTab = tabPage10; }

@@ -15,8 +15,12 @@ namespace WindowsFormsApp1.Tests
     {
         public readonly Form1 Form = new Form1();
 
+        private readonly Timer messageBoxes = new Timer { Interval = 100 };
+
         public FormDriver()
         {
+            messageBoxes.Tick += CloseMessageBox;
+            messageBoxes.Start();
             Form.Show();
             Application.DoEvents();
         }
@@ -41,32 +45,58 @@ namespace WindowsFormsApp1.Tests
         }
 
         /// <summary>
-        /// Clicks a button that shows a message box; closes the box and returns its caption and text.
+        /// Clicks a button that shows a message box; returns the box's caption and text.
         /// </summary>
         public string ClickForMessage(string button)
         {
-            string message = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms)
-                {
-                    if (box == Form) continue;
-                    var text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    message = box.Text + ": " + text.GetValue(box);
-                    timer.Stop();
-                    box.Close();
-                    return;
-                }
-            };
-            timer.Start();
+            Message = null;
             Click(button);
-            timer.Dispose();
-            return message;
+            return Message;
+        }
+
+        /// <summary>The caption and text of the last message box, which the driver closes.</summary>
+        public string Message;
+
+        private void CloseMessageBox(object sender, EventArgs e)
+        {
+            foreach (Form box in Application.OpenForms)
+            {
+                if (box == Form) continue;
+                var text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                Message = box.Text + ": " + text.GetValue(box);
+                box.Close();
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Fills steps 2 to 6 and computes the requirement of step 3 (Klasse C, slaapkamer, built
+        /// and measured at the front, so DAtr = LAref − 30 dB); windows are "l x h".
+        /// </summary>
+        public void Facade(string laRef, string stot, string volume, int formFactorCase, string[] windows, string[] grilles)
+        {
+            Get<TextBox>("textBox488").Text = laRef;
+            Get<ComboBox>("comboBox15").SelectedIndex = formFactorCase - 1;
+            Get<TextBox>("textBox491").Text = stot;
+            Get<TextBox>("textBox493").Text = volume;
+            for (int i = 0; i < windows.Length; i++)
+            {
+                Get<TextBox>("textBox" + (497 + i)).Text = windows[i].Split('x')[0];
+                Get<TextBox>("textBox" + (502 + i)).Text = windows[i].Split('x')[1];
+            }
+            for (int i = 0; i < grilles.Length; i++)
+                Get<TextBox>("textBox" + (507 + i)).Text = grilles[i];
+            Show("tabPage6");
+            Get<ComboBox>("comboBox13").SelectedIndex = 2;
+            Get<ComboBox>("comboBox14").SelectedIndex = 1;
+            Get<ComboBox>("comboBox11").SelectedIndex = 0;
+            Get<ComboBox>("comboBox10").SelectedIndex = 0;
+            Click("button67");
         }
 
         public void Dispose()
         {
+            messageBoxes.Dispose();
             Form.Close();
             Form.Dispose();
         }
