@@ -63,7 +63,7 @@ namespace WindowsFormsApp1
             return share * Math.Pow(10, -insulation / 10);
         }
 
-        private static string Decibel(double value)
+        private static string OneDecimal(double value)
         {
             return value.ToString("0.0", CultureInfo.InvariantCulture);
         }
@@ -96,10 +96,10 @@ namespace WindowsFormsApp1
                 bool window = read && windowS[i] > 0, grille = read && grilleL[i] > 0;
                 values[i].Text = WindowProposals[i].Text = proposal && window ? RoundUp(10 * Math.Log10((windows + grilles) * windowS[i] / (stot * tauRest))).ToString() : "";
                 GrilleProposals[i].Text = proposal && grille ? grilleValue.ToString() : "";
-                windowSurfaces[i].Text = window ? Decibel(windowS[i]) : "";
-                windowCorrections[i].Text = window ? Decibel(10 * Math.Log10(windowS[i] / stot)) : "";
-                grilleLengths[i].Text = grille ? Decibel(grilleL[i]) : "";
-                grilleCorrections[i].Text = grille ? Decibel(10 * Math.Log10(grilleL[i])) : "";
+                windowSurfaces[i].Text = window ? OneDecimal(windowS[i]) : "";
+                windowCorrections[i].Text = window ? OneDecimal(10 * Math.Log10(windowS[i] / stot)) : "";
+                grilleLengths[i].Text = grille ? OneDecimal(grilleL[i]) : "";
+                grilleCorrections[i].Text = grille ? OneDecimal(10 * Math.Log10(grilleL[i])) : "";
                 if (i == 0) continue;
                 rowCovers[i].Visible = windowCovers[i].Visible = !window;
                 grilleCovers[i].Visible = !grille;
@@ -146,7 +146,7 @@ namespace WindowsFormsApp1
             string wall = comboBox6.Text.Substring("RAtr=".Length);
             wallTau = Tau((stot - windowS.Sum()) / stot, double.Parse(wall.Substring(0, wall.IndexOf(' ')), CultureInfo.InvariantCulture));
             double datr = -10 * Math.Log10(wallTau + windowTau.Sum() + grilleTau.Sum()) + FormFactor + VolumeTerm;
-            textBox429.Text = Decibel(datr);
+            textBox429.Text = OneDecimal(datr);
             textBox56.Text = datr >= requirement ? "OK" : "NIET OK";
             pictureBox25.Visible = datr >= requirement;
             return true;
@@ -180,21 +180,21 @@ namespace WindowsFormsApp1
             textBox216.Text = done ? volume.ToString(CultureInfo.InvariantCulture) : "";
             textBox215.Text = done ? (comboBox15.SelectedIndex + 1).ToString() : "";
             textBox105.Text = done ? FormFactor.ToString() : "";
-            textBox229.Text = done ? Decibel(-10 * Math.Log10(total)) : "";
+            textBox229.Text = done ? OneDecimal(-10 * Math.Log10(total)) : "";
             textBox275.Text = textBox429.Text;
             for (int i = 0; i < 5; i++)
             {
                 bool window = done && windowS[i] > 0, grille = done && grilleL[i] > 0;
                 windowValues[i].Text = window ? WindowInputs[i].Text : "";
-                windowShares[i].Text = window ? Decibel(windowTau[i] / total * 100) : "";
-                windowSurfaces[i].Text = window ? Decibel(windowS[i]) : "";
-                windowCorrections[i].Text = window ? Decibel(10 * Math.Log10(windowS[i] / stot)) : "";
+                windowShares[i].Text = window ? OneDecimal(windowTau[i] / total * 100) : "";
+                windowSurfaces[i].Text = window ? OneDecimal(windowS[i]) : "";
+                windowCorrections[i].Text = window ? OneDecimal(10 * Math.Log10(windowS[i] / stot)) : "";
                 windowLengths[i].Text = window ? windowL[i].ToString(CultureInfo.InvariantCulture) : "";
                 windowHeights[i].Text = window ? windowH[i].ToString(CultureInfo.InvariantCulture) : "";
                 grilleValues[i].Text = grille ? GrilleInputs[i].Text : "";
-                grilleShares[i].Text = grille ? Decibel(grilleTau[i] / total * 100) : "";
+                grilleShares[i].Text = grille ? OneDecimal(grilleTau[i] / total * 100) : "";
                 grilleLengths[i].Text = grille ? grilleL[i].ToString(CultureInfo.InvariantCulture) : "";
-                grilleCorrections[i].Text = grille ? Decibel(10 * Math.Log10(grilleL[i])) : "";
+                grilleCorrections[i].Text = grille ? OneDecimal(10 * Math.Log10(grilleL[i])) : "";
             }
         }
 
