@@ -118,7 +118,8 @@ namespace WindowsFormsApp1
         }
 
         /// <summary>
-        /// Step 3: the planview and its questions, laid out by Part7; comboBox14 is question 5.
+        /// Step 3: the planview and its questions, laid out by Part7; comboBox14 is question 5;
+        /// pictureBox1, the plan's blank placeholder, lies behind them all.
         /// </summary>
         private void InitializeComponentPart2()
         {
@@ -197,6 +198,7 @@ namespace WindowsFormsApp1
             this.tabPage6.Controls.Add(this.textBox395);
             this.tabPage6.Controls.Add(this.textBox355);
             this.tabPage6.Controls.Add(this.textBox352);
+            this.tabPage6.Controls.Add(this.pictureBox1);
             // 
             // comboBox14
             // 
@@ -211,6 +213,15 @@ namespace WindowsFormsApp1
             this.comboBox14.Name = "comboBox14";
             this.comboBox14.Size = new System.Drawing.Size(330, 37);
             this.comboBox14.Text = "choose";
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.BackColor = System.Drawing.Color.White;
+            this.pictureBox1.Location = new System.Drawing.Point(62, 235);
+            this.pictureBox1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(788, 775);
+            this.pictureBox1.TabStop = false;
         }
 
         /// <summary>
