@@ -36,12 +36,14 @@ namespace WindowsFormsApp1
             var missing = new List<string>();
             double laRef;
             if (!TryNumber(textBox488, out laRef)) missing.Add("LAref (stap 2)");
+            if (comboBox9.SelectedIndex > 0 && double.IsNaN(Alpha())) missing.Add("2: hoek α");
             if (comboBox13.SelectedIndex < 0) missing.Add("4: prestatieniveau");
             if (comboBox14.SelectedIndex < 0) missing.Add("5: te beschermen ruimte");
             if (comboBox11.SelectedIndex < 0) missing.Add("6: plaats van het gevelvlak");
             if (comboBox10.SelectedIndex < 0) missing.Add("7: plaats van de meting");
             if (missing.Count > 0)
             {
+                ShowRequirement("");
                 MessageBox.Show("Nog in te vullen:\r\n" + string.Join("\r\n", missing), "DAtr");
                 return;
             }
@@ -83,10 +85,11 @@ namespace WindowsFormsApp1
             return exposures;
         }
 
-        /// <summary>The angle α of question 2, 0° while untouched.</summary>
+        /// <summary>The angle α of question 2, 0° while untouched; NaN when it is not a number.</summary>
         private double Alpha()
         {
-            return double.Parse(comboBox7.Text.TrimEnd('°'), CultureInfo.InvariantCulture);
+            double alpha;
+            return double.TryParse(comboBox7.Text.TrimEnd('°').Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out alpha) ? alpha : double.NaN;
         }
 
         /// <summary>Reads a number with a comma or a point as decimal mark.</summary>

@@ -75,6 +75,28 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
+        public void ATypedAngleTakesADecimalCommaAndOneThatIsNotANumberIsNamed()
+        {
+            using (var app = new FormDriver())
+            {
+                app.Get<TextBox>("textBox488").Text = "70";
+                app.Show("tabPage6");
+                app.Get<ComboBox>("comboBox9").SelectedIndex = 1;    // links
+                app.Get<ComboBox>("comboBox13").SelectedIndex = 2;
+                app.Get<ComboBox>("comboBox14").SelectedIndex = 1;
+                app.Get<ComboBox>("comboBox11").SelectedIndex = 2;   // façade back
+                app.Get<ComboBox>("comboBox10").SelectedIndex = 0;
+                app.Get<ComboBox>("comboBox7").Text = "7,5°";
+                app.Click("button67");
+                Assert.Equal("37", app.Get<TextBox>("textBox91").Text);   // 70 + 10·lg(82.5/180) − 30 = 36.6
+
+                app.Get<ComboBox>("comboBox7").Text = "x";
+                Assert.Contains("2: hoek", app.ClickForMessage("button67"));
+                Assert.Equal("", app.Get<TextBox>("textBox91").Text);
+            }
+        }
+
+        [Fact]
         public void NamesWhatIsMissingAndAChangedQuestionClearsTheRequirement()
         {
             using (var app = new FormDriver())
