@@ -143,8 +143,10 @@ namespace WindowsFormsApp1
                     grilleTau[i] = Tau(A0 * grilleL[i] / stot, insulation);
                 }
             }
-            string wall = comboBox6.Text.Substring("RAtr=".Length);
-            wallTau = Tau((stot - windowS.Sum()) / stot, double.Parse(wall.Substring(0, wall.IndexOf(' ')), CultureInfo.InvariantCulture));
+            double wall;
+            if (!double.TryParse(comboBox6.Text.Replace("RAtr=", "").Split(' ')[0].Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out wall))
+                return Missing(quiet, "RAtr of the wall");
+            wallTau = Tau((stot - windowS.Sum()) / stot, wall);
             double datr = -10 * Math.Log10(wallTau + windowTau.Sum() + grilleTau.Sum()) + FormFactor + VolumeTerm;
             textBox429.Text = OneDecimal(datr);
             textBox56.Text = datr >= requirement ? "OK" : "NIET OK";

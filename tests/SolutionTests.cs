@@ -76,6 +76,9 @@ namespace WindowsFormsApp1.Tests
                 app.Get<ComboBox>("comboBox6").SelectedIndex = 1;   // RAtr=52 dB
                 app.Click("button161");
                 Assert.Equal(new[] { "40.2", "OK" }, new[] { Text(app, 429), Text(app, 56) });
+                app.Get<ComboBox>("comboBox6").Text = "50";
+                app.Click("button161");
+                Assert.Equal(new[] { "40.1", "OK" }, new[] { Text(app, 429), Text(app, 56) });
             }
         }
 
