@@ -35,7 +35,7 @@ namespace WindowsFormsApp1
         {
             var missing = new List<string>();
             double laRef;
-            if (!TryNumber(textBox488, out laRef)) missing.Add("LAref (stap 2)");
+            if (!TryNumber(textBox488.Text, out laRef)) missing.Add("LAref (stap 2)");
             if (comboBox9.SelectedIndex > 0 && double.IsNaN(Alpha())) missing.Add("2: hoek α");
             if (comboBox13.SelectedIndex < 0) missing.Add("4: prestatieniveau");
             if (comboBox14.SelectedIndex < 0) missing.Add("5: te beschermen ruimte");
@@ -89,13 +89,13 @@ namespace WindowsFormsApp1
         private double Alpha()
         {
             double alpha;
-            return double.TryParse(comboBox7.Text.TrimEnd('°').Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out alpha) ? alpha : double.NaN;
+            return TryNumber(comboBox7.Text.TrimEnd('°'), out alpha) ? alpha : double.NaN;
         }
 
         /// <summary>Reads a number with a comma or a point as decimal mark.</summary>
-        private static bool TryNumber(TextBox box, out double value)
+        private static bool TryNumber(string text, out double value)
         {
-            return double.TryParse(box.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
+            return double.TryParse(text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value);
         }
 
         /// <summary>Rounds up to whole dB; a rounding error of the sum is not a decibel more.</summary>

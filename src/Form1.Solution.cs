@@ -42,16 +42,16 @@ namespace WindowsFormsApp1
         {
             string missing = null;
             if (!double.TryParse(textBox91.Text, out requirement)) missing = "step 3: the requirement DAtr";
-            else if (!TryNumber(textBox491, out stot) || !TryNumber(textBox493, out volume) || stot <= 0 || volume <= 0)
+            else if (!TryNumber(textBox491.Text, out stot) || !TryNumber(textBox493.Text, out volume) || stot <= 0 || volume <= 0)
                 missing = "step 5: Stot and V";
             TextBox[] l = { textBox497, textBox498, textBox499, textBox500, textBox501 };
             TextBox[] h = { textBox502, textBox503, textBox504, textBox505, textBox506 };
             TextBox[] grilles = { textBox507, textBox508, textBox509, textBox510, textBox511 };
             for (int i = 0; i < 5; i++)
             {
-                if (!TryNumber(l[i], out windowL[i]) || !TryNumber(h[i], out windowH[i])) windowL[i] = windowH[i] = 0;
+                if (!TryNumber(l[i].Text, out windowL[i]) || !TryNumber(h[i].Text, out windowH[i])) windowL[i] = windowH[i] = 0;
                 windowS[i] = Math.Max(windowL[i] * windowH[i], 0);
-                if (!TryNumber(grilles[i], out grilleL[i]) || grilleL[i] < 0) grilleL[i] = 0;
+                if (!TryNumber(grilles[i].Text, out grilleL[i]) || grilleL[i] < 0) grilleL[i] = 0;
             }
             if (missing == null && stot - windowS.Sum() <= 0) missing = "step 6: the windows are larger than the façade of step 5";
             if (missing != null && !quiet) MessageBox.Show("Missing: " + missing, "Façade sound insulation");
@@ -134,17 +134,17 @@ namespace WindowsFormsApp1
                 windowTau[i] = grilleTau[i] = 0;
                 if (windowS[i] > 0)
                 {
-                    if (!TryNumber(WindowInputs[i], out insulation)) return Missing(quiet, "RAtr of window " + (i + 1));
+                    if (!TryNumber(WindowInputs[i].Text, out insulation)) return Missing(quiet, "RAtr of window " + (i + 1));
                     windowTau[i] = Tau(windowS[i] / stot, insulation);
                 }
                 if (grilleL[i] > 0)
                 {
-                    if (!TryNumber(GrilleInputs[i], out insulation)) return Missing(quiet, "DneAtr of grille " + (i + 1));
+                    if (!TryNumber(GrilleInputs[i].Text, out insulation)) return Missing(quiet, "DneAtr of grille " + (i + 1));
                     grilleTau[i] = Tau(A0 * grilleL[i] / stot, insulation);
                 }
             }
             double wall;
-            if (!double.TryParse(comboBox6.Text.Replace("RAtr=", "").Split(' ')[0].Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out wall))
+            if (!TryNumber(comboBox6.Text.Replace("RAtr=", "").Split(' ')[0], out wall))
                 return Missing(quiet, "RAtr of the wall");
             wallTau = Tau((stot - windowS.Sum()) / stot, wall);
             double datr = -10 * Math.Log10(wallTau + windowTau.Sum() + grilleTau.Sum()) + FormFactor + VolumeTerm;
