@@ -10,9 +10,6 @@ namespace WindowsFormsApp1
 {
     public partial class Form1 : Form
     {
-
-        #region Method InitializeComponentPart9
-
         /// <summary>
         /// Glazing and grille examples are listed by rising RAtr or DneAtr.
         /// </summary>
@@ -1176,7 +1173,5 @@ namespace WindowsFormsApp1
             this.textBox303.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
         }
-
-        #endregion
     }
 }
